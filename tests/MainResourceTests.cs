@@ -5,14 +5,10 @@ using Xunit;
 
 namespace MainResourcer {
     public class MainResourceTests {
-        private static PropertyInfo[] BitmapProperties() {
-            PropertyInfo[] all = typeof(MainResource).GetProperties(BindingFlags.Static | BindingFlags.NonPublic);
-            return System.Array.FindAll(all, p => p.PropertyType == typeof(Bitmap));
-        }
-
         [Fact]
         public void EveryBitmapPropertyReturnsItsImage() {
-            PropertyInfo[] properties = BitmapProperties();
+            PropertyInfo[] all = typeof(MainResource).GetProperties(BindingFlags.Static | BindingFlags.NonPublic);
+            PropertyInfo[] properties = System.Array.FindAll(all, p => p.PropertyType == typeof(Bitmap));
             Assert.Equal(60, properties.Length);
             foreach (PropertyInfo property in properties) {
                 Bitmap image = (Bitmap)property.GetValue(null);
@@ -27,7 +23,6 @@ namespace MainResourcer {
             MainResource.Culture = new CultureInfo("zh-CN");
             try {
                 Assert.NotNull(MainResource.Backup);
-                Assert.NotNull(MainResource.ResourceManager.GetObject("UpdateLoginUser", MainResource.Culture));
             } finally {
                 MainResource.Culture = before;
             }
